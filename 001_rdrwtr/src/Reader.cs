@@ -1,0 +1,47 @@
+using System;
+using System.IO;
+
+namespace rdrwtr
+{
+    public class Reader
+    {
+        internal string _filepath;
+
+        /// <summary>
+        /// The path is stored as given and is checked only when read runs.
+        /// </summary>
+        public Reader(string filepath)
+        {
+            _filepath = filepath;
+        }
+
+        public string read()
+        {
+            TextReader tr = null;
+            string data = null;
+
+            // A missing path skips reading and falls through to the not-found error.
+            if (File.Exists(_filepath))
+            {
+                try
+                {
+                    data = File.ReadAllText(_filepath);
+
+                    return data;
+                }
+                catch (Exception ex)
+                {
+                    throw ex;
+                }
+                finally
+                {
+                    if (tr != null) { tr.Close(); }
+                }
+
+            }
+
+            // Reached only when the file was absent at the check; the message names the path.
+            throw new FileNotFoundException("Unable to locate " + _filepath);
+        }
+    }
+}

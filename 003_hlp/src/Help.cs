@@ -1,0 +1,38 @@
+using System;
+
+
+using rdrwtr;
+using crpt;
+
+namespace hlp
+{
+    public class Help
+    {
+
+        internal string _helpFolderPath;
+
+        public Help(string helpFolderPath)
+        {
+
+            _helpFolderPath = helpFolderPath;
+
+        }
+
+        public string getHelp(string parent)
+        {
+
+            // The same parent name locates both files.
+            Decrypter _h = new Decrypter(_helpFolderPath + "\\" + parent);
+            _h.decrypt();
+
+            // Runs only after decrypt, because this reads the decrypted copy under application
+            // data, not the help folder.
+            Reader _r = new Reader(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString()
+                + "\\QuavoLia\\53696D706C65204C696E652043726561746F72\\"
+                + parent);
+            string Content = _r.read();
+            return Content;
+        }
+
+    }
+}
