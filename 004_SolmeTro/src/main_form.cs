@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Collections.Generic;
 using lgr;
 using hlp;
+using Help = hlp.Help;
 using rdrwtr;
 
 
