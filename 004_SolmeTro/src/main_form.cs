@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Collections.Generic;
+using System.Globalization;
 using lgr;
 using hlp;
 using Help = hlp.Help;
@@ -463,80 +464,80 @@ namespace SolmeTro {
                 // Distribute the values to the respective components
                 this.identifier_tb.Text                 = line[0];
                 this.importingProgressBar.Value         += 1;
-                // Dots are changed to commas before parsing with the current culture's number
-                // rules. Assigning a parsed value outside this control's Minimum and Maximum
+                // Parsed with '.' as the decimal separator whatever the culture, as create_line
+                // writes it. Assigning a parsed value outside this control's Minimum and Maximum
                 // throws ArgumentOutOfRangeException. That means imported numbers must fall within
                 // the ranges set in init, for example mass between 0 and 10000.
-                this.mass_numud.Value                   = decimal.Parse(line[1].Replace(".", ","));
+                this.mass_numud.Value                   = decimal.Parse(line[1], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.drag_multi_numud.Value             = decimal.Parse(line[2].Replace(".", ","));
+                this.drag_multi_numud.Value             = decimal.Parse(line[2], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.percent_submerged_numud.Value      = decimal.Parse(line[3].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-
-                this.center_mass_x_numud.Value          = decimal.Parse(line[4].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.center_mass_y_numud.Value          = decimal.Parse(line[5].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.center_mass_z_numud.Value          = decimal.Parse(line[6].Replace(".", ","));
+                this.percent_submerged_numud.Value      = decimal.Parse(line[3], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
 
-                this.drive_bias_numud.Value             = decimal.Parse(line[7].Replace(".", ","));
+                this.center_mass_x_numud.Value          = decimal.Parse(line[4], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.drive_gears_numud.Value            = decimal.Parse(line[8].Replace(".", ","));
+                this.center_mass_y_numud.Value          = decimal.Parse(line[5], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.drive_force_numud.Value            = decimal.Parse(line[9].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.drive_inertia_numud.Value          = decimal.Parse(line[10].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.max_velocity_numud.Value           = decimal.Parse(line[11].Replace(".", ","));
+                this.center_mass_z_numud.Value          = decimal.Parse(line[6], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
 
-                this.brake_force_numud.Value            = decimal.Parse(line[12].Replace(".", ","));
+                this.drive_bias_numud.Value             = decimal.Parse(line[7], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.brake_bias_numud.Value             = decimal.Parse(line[13].Replace(".", ","));
+                this.drive_gears_numud.Value            = decimal.Parse(line[8], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.handbrake_numud.Value              = decimal.Parse(line[14].Replace(".", ","));
+                this.drive_force_numud.Value            = decimal.Parse(line[9], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.steering_lock_numud.Value          = decimal.Parse(line[15].Replace(".", ","));
+                this.drive_inertia_numud.Value          = decimal.Parse(line[10], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-
-                this.wt_curve_max_numud.Value           = decimal.Parse(line[16].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.wt_curve_min_numud.Value           = decimal.Parse(line[17].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.wt_curve_lat_numud.Value           = decimal.Parse(line[18].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.wt_spring_delta_numud.Value        = decimal.Parse(line[19].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.wt_bias_numud.Value                = decimal.Parse(line[20].Replace(".", ","));
+                this.max_velocity_numud.Value           = decimal.Parse(line[11], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
 
-                this.susp_force_numud.Value             = decimal.Parse(line[21].Replace(".", ","));
+                this.brake_force_numud.Value            = decimal.Parse(line[12], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.susp_compr_damp_numud.Value        = decimal.Parse(line[22].Replace(".", ","));
+                this.brake_bias_numud.Value             = decimal.Parse(line[13], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.susp_rebound_damp_numud.Value      = decimal.Parse(line[23].Replace(".", ","));
+                this.handbrake_numud.Value              = decimal.Parse(line[14], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.susp_upp_limit_numud.Value         = decimal.Parse(line[24].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.susp_low_limit_numud.Value         = decimal.Parse(line[25].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.susp_raise_numud.Value             = decimal.Parse(line[26].Replace(".", ","));
-                this.importingProgressBar.Value         += 1;
-                this.susp_bias_numud.Value              = decimal.Parse(line[27].Replace(".", ","));
+                this.steering_lock_numud.Value          = decimal.Parse(line[15], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
 
-                this.damage_colision_numud.Value        = decimal.Parse(line[28].Replace(".", ","));
+                this.wt_curve_max_numud.Value           = decimal.Parse(line[16], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.damage_weapon_numud.Value          = decimal.Parse(line[29].Replace(".", ","));
+                this.wt_curve_min_numud.Value           = decimal.Parse(line[17], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.damage_deformation_numud.Value     = decimal.Parse(line[30].Replace(".", ","));
+                this.wt_curve_lat_numud.Value           = decimal.Parse(line[18], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
-                this.damage_engine_numud.Value          = decimal.Parse(line[31].Replace(".", ","));
+                this.wt_spring_delta_numud.Value        = decimal.Parse(line[19], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+                this.wt_bias_numud.Value                = decimal.Parse(line[20], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
 
-                this.seat_offset_numud.Value            = decimal.Parse(line[32].Replace(".", ","));
+                this.susp_force_numud.Value             = decimal.Parse(line[21], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+                this.susp_compr_damp_numud.Value        = decimal.Parse(line[22], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+                this.susp_rebound_damp_numud.Value      = decimal.Parse(line[23], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+                this.susp_upp_limit_numud.Value         = decimal.Parse(line[24], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+                this.susp_low_limit_numud.Value         = decimal.Parse(line[25], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+                this.susp_raise_numud.Value             = decimal.Parse(line[26], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+                this.susp_bias_numud.Value              = decimal.Parse(line[27], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+
+                this.damage_colision_numud.Value        = decimal.Parse(line[28], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+                this.damage_weapon_numud.Value          = decimal.Parse(line[29], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+                this.damage_deformation_numud.Value     = decimal.Parse(line[30], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+                this.damage_engine_numud.Value          = decimal.Parse(line[31], CultureInfo.InvariantCulture);
+                this.importingProgressBar.Value         += 1;
+
+                this.seat_offset_numud.Value            = decimal.Parse(line[32], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
                 // Monetary value is parsed as a whole number with no decimal replacement, so a
                 // token such as "1500.5" fails to parse here.
@@ -562,15 +563,17 @@ namespace SolmeTro {
                             this.log.closeLogs();
                             MessageBox.Show("The model flag contains invalid digits.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button3);
                             this.Close();
+                            return;
                         }
                     }
                 } else {
-                    this.log.write("The handling flag is incomplete or invalid :: " + line[34]);
+                    this.log.write("The model flag is incomplete or invalid :: " + line[34]);
                     this.log.write("Closing Software...");
                     this.log.write("---------------------------------------------------------------------------------------------");
                     this.log.closeLogs();
                     MessageBox.Show("The model flag is incomplete or invalid...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button3);
                     this.Close();
+                    return;
                 }
                 string handling_flag                    = flgHandler.fixFlag(line[35]);
                 this.importingProgressBar.Value         += 1;
@@ -586,6 +589,7 @@ namespace SolmeTro {
                             this.log.closeLogs();
                             MessageBox.Show("The handling flag contains invalid digits.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button3);
                             this.Close();
+                            return;
                         }
                     }
                 } else {
@@ -595,6 +599,7 @@ namespace SolmeTro {
                     this.log.closeLogs();
                     MessageBox.Show("The handling flag is incomplete or invalid...", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button3);
                     this.Close();
+                    return;
                 }
 
                 // The index must lie between 0 and 29, the 30 entries of anim_group_cb. Assigning
