@@ -43,6 +43,26 @@ namespace SolmeTro.Tests
         }
 
         [Fact]
+        public void FromFileReadsTheChosenFileAndCancelImportsNothing()
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+            File.WriteAllText(path, line.Replace("TESTCAR", "FILECAR"));
+
+            inCulture("en-US", () => whenModal(() => click("fromFileToolStripMenuItem_Click"), dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().Single(name => name.Text == "file to import").Text = path;
+                dialog.Controls.OfType<Button>().Single(button => button.Text == "Open").PerformClick();
+            }));
+
+            Assert.Equal("Line Successfully Imported", status());
+            Assert.Equal("FILECAR", find<TextBox>(form, "identifier_tb").Text);
+
+            whenModal(() => click("fromFileToolStripMenuItem_Click"), cancel => { });
+
+            Assert.Equal("File Import Cancelled", status());
+        }
+
+        [Fact]
         public void ALineWithAnotherTokenCountResetsTheForm()
         {
             find<NumericUpDown>(form, "percent_submerged_numud").Value = 100;

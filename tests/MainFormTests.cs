@@ -1,16 +1,35 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
 namespace SolmeTro.Tests
 {
-    public class StartAndGenerateTests : FormTest
+    public class MainFormTests : FormTest
     {
         [Fact]
         public void StartAttachesTheHelpAndLogsSoftwareReady()
         {
             // init fetches all 34 help texts before this entry, so reaching it means each one loaded.
             Assert.EndsWith("] Software ready", logLines("software.log").Last());
+        }
+
+        [Fact]
+        public void HelpTextComesFromItsHelpFile()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "sample.hlp"), "sample help");
+
+            Assert.Equal("sample help", new hlp.Help(folder).getHelp("sample.hlp"));
+        }
+
+        [Fact]
+        public void AboutAndHelpMenusShowTheirMessages()
+        {
+            Assert.Equal(new[] { "About " }, whenModal(() => click("aboutToolStripMenuItem_Click"), about => { }));
+            Assert.Equal(new[] { "Help" }, whenModal(() => click("helpToolStripMenuItem_Click"), help => { }));
         }
 
         [Fact]
