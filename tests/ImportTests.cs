@@ -74,6 +74,22 @@ namespace SolmeTro.Tests
         }
 
         [Theory]
+        [InlineData(11, "1000.0")]
+        [InlineData(1, "heavy")]
+        public void AValueOutOfRangeOrNotANumberIsRefusedAndResetsTheForm(int token, string value)
+        {
+            string[] tokens = line.Split(' ');
+            tokens[token] = value;
+
+            Assert.Equal(new[] { "Error" }, importFromClipboard(string.Join(" ", tokens)));
+
+            Assert.False(form.IsDisposed);
+            Assert.Equal("Import Failed : Line not completed or invalid", status());
+            Assert.Equal("", find<TextBox>(form, "identifier_tb").Text);
+            Assert.Equal(80m, find<NumericUpDown>(form, "percent_submerged_numud").Value);
+        }
+
+        [Theory]
         [InlineData(34, "00000003", "The model flag contains invalid digits")]
         [InlineData(34, "000000001", "The model flag is incomplete or invalid")]
         [InlineData(35, "12345678", "The handling flag contains invalid digits")]

@@ -12,6 +12,8 @@ using rdrwtr;
 namespace SolmeTro {
     public partial class main_form : Form {
         private Logger log;
+        // One tooltip serves every init, so a reset before an import adds no second one.
+        private ToolTip toolTip = new ToolTip();
 
         internal List<short> model_flags_list    = new List<short>();
         internal List<short> handling_flags_list = new List<short>();
@@ -57,10 +59,13 @@ namespace SolmeTro {
             // MaxLength limits only what the user types. Text assigned by the importer is not cut
             // to 14 characters.
             this.identifier_tb.MaxLength            = 14;
+            this.identifier_tb.Text                 = "";
 
+            this.mass_numud.Value                   = 0;
             this.mass_numud.Minimum                 = 0;
             this.mass_numud.Maximum                 = 10000;
 
+            this.drag_multi_numud.Value             = (decimal) 0;
             this.drag_multi_numud.Minimum           = (decimal) 0;
             this.drag_multi_numud.Maximum           = (decimal) 100;
 
@@ -110,6 +115,8 @@ namespace SolmeTro {
             this.brake_bias_numud.Value             = (decimal) 0.00;
             this.brake_bias_numud.Minimum           = (decimal) 0.00;
             this.brake_bias_numud.Maximum           = (decimal) 1.00;
+
+            this.handbrake_numud.Value              = (decimal) 0.00;
 
             this.steering_lock_numud.Value          = (decimal) 0.0;
             this.steering_lock_numud.Minimum        = 0;
@@ -196,7 +203,7 @@ namespace SolmeTro {
             // Creating Hover Help's
             Help help = new Help("help");
 
-            ToolTip toolTip                         = new ToolTip();
+            ToolTip toolTip                         = this.toolTip;
             toolTip.ToolTipTitle                    = "Help";
             toolTip.ToolTipIcon                     = ToolTipIcon.Info;
             toolTip.UseFading                       = true;
@@ -258,20 +265,22 @@ namespace SolmeTro {
         private void model_flags_bt_Click(object sender, EventArgs e) {
             // The dialog receives the current list. On OK the form adopts the dialog's list as its
             // own; on any other result the previous flags stay as they were.
-            model_flags_form mfForm       = new model_flags_form(this.model_flags_list);
-            if (mfForm.ShowDialog(this) == DialogResult.OK) {
-                this.model_flags_list.Clear();
-                this.model_flags_list = mfForm.model_flags_list;
+            using (model_flags_form mfForm = new model_flags_form(this.model_flags_list)) {
+                if (mfForm.ShowDialog(this) == DialogResult.OK) {
+                    this.model_flags_list.Clear();
+                    this.model_flags_list = mfForm.model_flags_list;
+                }
             }
         }
 
         private void handling_flags_bt_Click(object sender, EventArgs e) {
             // This handler works the same way as the model flags handler, applied to the handling
             // flag list.
-            handling_flags_form hfForm    = new handling_flags_form(this.handling_flags_list);
-            if (hfForm.ShowDialog(this) == DialogResult.OK) {
-                this.handling_flags_list.Clear();
-                this.handling_flags_list = hfForm.handling_flags_list;
+            using (handling_flags_form hfForm = new handling_flags_form(this.handling_flags_list)) {
+                if (hfForm.ShowDialog(this) == DialogResult.OK) {
+                    this.handling_flags_list.Clear();
+                    this.handling_flags_list = hfForm.handling_flags_list;
+                }
             }
         }
 
@@ -286,9 +295,10 @@ namespace SolmeTro {
                 string line         = LC.create_line();
                 this.log.write_lines("Line Generated :: " + line);
 
-                generated_line_form glForm = new generated_line_form(line);
-                if (glForm.ShowDialog(this) == DialogResult.OK) {
-                    return;
+                using (generated_line_form glForm = new generated_line_form(line)) {
+                    if (glForm.ShowDialog(this) == DialogResult.OK) {
+                        return;
+                    }
                 }
             } else {
                 MessageBox.Show("Some fields were not filled.\nPlease check the values again before generating a line.", "Notification", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button3);
@@ -460,14 +470,16 @@ namespace SolmeTro {
             // identifier at index 0, the 33 numeric fields at 1 to 33, model flags at 34, handling
             // flags at 35 and the animation group at 36. A line with any other token count, such
             // as one with a space inside the identifier, is rejected and the form is reset.
+            try {
             if (line.Length == 37) { // Make sure there are the correct amount of values
                 // Distribute the values to the respective components
                 this.identifier_tb.Text                 = line[0];
                 this.importingProgressBar.Value         += 1;
                 // Parsed with '.' as the decimal separator whatever the culture, as create_line
                 // writes it. Assigning a parsed value outside this control's Minimum and Maximum
-                // throws ArgumentOutOfRangeException. That means imported numbers must fall within
-                // the ranges set in init, for example mass between 0 and 10000.
+                // throws ArgumentOutOfRangeException, and the catch below refuses the line. That
+                // means imported numbers must fall within the ranges set in init, for example mass
+                // between 0 and 10000.
                 this.mass_numud.Value                   = decimal.Parse(line[1], CultureInfo.InvariantCulture);
                 this.importingProgressBar.Value         += 1;
                 this.drag_multi_numud.Value             = decimal.Parse(line[2], CultureInfo.InvariantCulture);
@@ -627,6 +639,11 @@ namespace SolmeTro {
                 this.toolStripStatusLabel.Text          = "Import Failed : Line not completed or invalid";
 
                 this.log.write("Import Failed : Line not completed or invalid");
+            }
+            } catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentOutOfRangeException) {
+                // A token that is no number, or a value outside its field's range, refuses the line
+                // as a wrong token count does: an empty line takes the branch above.
+                this.dataDistribution("");
             }
         }
 
