@@ -65,9 +65,9 @@ namespace SolmeTro {
             this.mass_numud.Minimum                 = 0;
             this.mass_numud.Maximum                 = 10000;
 
-            this.drag_multi_numud.Value             = (decimal) 0;
-            this.drag_multi_numud.Minimum           = (decimal) 0;
-            this.drag_multi_numud.Maximum           = (decimal) 100;
+            this.drag_multi_numud.Value             = 0;
+            this.drag_multi_numud.Minimum           = 0;
+            this.drag_multi_numud.Maximum           = 100;
 
             // Value is set before Minimum and Maximum. NumericUpDown pulls Value into range
             // whenever a bound changes, so each default here must lie inside its own bounds. For
@@ -203,7 +203,6 @@ namespace SolmeTro {
             // Creating Hover Help's
             Help help = new Help("help");
 
-            ToolTip toolTip                         = this.toolTip;
             toolTip.ToolTipTitle                    = "Help";
             toolTip.ToolTipIcon                     = ToolTipIcon.Info;
             toolTip.UseFading                       = true;
@@ -566,7 +565,7 @@ namespace SolmeTro {
                         // Each character is checked by checkDigit before Int16.Parse, so only
                         // characters that checkDigit accepts reach the parse.
                         if (flgHandler.checkDigit(model_flag.Substring(i, 1)) == 1) {
-                            this.model_flags_list[i]    = (short) Int16.Parse(model_flag.Substring(i, 1));
+                            this.model_flags_list[i]    = Int16.Parse(model_flag.Substring(i, 1));
                             this.importingProgressBar.Value         += 1;
                         } else {
                             this.log.write("The model flag contains invalid digits :: " + line[34]);
@@ -592,7 +591,7 @@ namespace SolmeTro {
                 if (handling_flag != "invalid") {
                     for (int i = 0; i < 8; i++) {
                         if (flgHandler.checkDigit(handling_flag.Substring(i, 1)) == 1) {
-                            this.handling_flags_list[i] = (short) Int16.Parse(handling_flag.Substring(i, 1));
+                            this.handling_flags_list[i] = Int16.Parse(handling_flag.Substring(i, 1));
                             this.importingProgressBar.Value         += 1;
                         } else {
                             this.log.write("The handling flag contains invalid digits :: " + line[35]);
@@ -623,7 +622,7 @@ namespace SolmeTro {
                 // The clipboard path adds 1 before parsing and 56 inside this method, reaching 57.
                 // The file path adds 12 before parsing and 56 inside, reaching 68. This step then
                 // fills the remainder, so the bar always ends at exactly 100.
-                this.importingProgressBar.Value         += (100 - this.importingProgressBar.Value);
+                this.importingProgressBar.Value         += (this.importingProgressBar.Maximum - this.importingProgressBar.Value);
 
                 this.toolStripStatusLabel.Text          = "Line Successfully Imported";
                 this.importingProgressBar.Visible       = false;

@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 
 namespace rdrwtr
@@ -17,27 +16,10 @@ namespace rdrwtr
 
         public string read()
         {
-            TextReader tr = null;
-            string data = null;
-
             // A missing path skips reading and falls through to the not-found error.
             if (File.Exists(_filepath))
             {
-                try
-                {
-                    data = File.ReadAllText(_filepath);
-
-                    return data;
-                }
-                catch (Exception ex)
-                {
-                    throw ex;
-                }
-                finally
-                {
-                    if (tr != null) { tr.Close(); }
-                }
-
+                return File.ReadAllText(_filepath);
             }
 
             // Reached only when the file was absent at the check; the message names the path.
