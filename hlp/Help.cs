@@ -27,11 +27,10 @@ namespace hlp
 
             // Runs only after decrypt, because this reads the decrypted copy under application
             // data, not the help folder.
-            Reader _r = new Reader(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData).ToString()
+            Reader _r = new Reader(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)
                 + "\\QuavoLia\\53696D706C65204C696E652043726561746F72\\"
                 + parent);
-            string Content = _r.read();
-            return Content;
+            return _r.read();
         }
 
     }
