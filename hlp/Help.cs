@@ -18,19 +18,19 @@ namespace hlp
 
         }
 
-        public string getHelp(string parent)
+        public string getHelp(string fileName)
         {
 
-            // The same parent name locates both files.
-            Decrypter _h = new Decrypter(_helpFolderPath + "\\" + parent);
-            _h.decrypt();
+            // The same file name locates both files.
+            Decrypter decrypter = new Decrypter(_helpFolderPath + "\\" + fileName);
+            decrypter.decrypt();
 
             // Runs only after decrypt, because this reads the decrypted copy under application
             // data, not the help folder.
-            Reader _r = new Reader(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)
+            Reader reader = new Reader(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData)
                 + "\\QuavoLia\\53696D706C65204C696E652043726561746F72\\"
-                + parent);
-            return _r.read();
+                + fileName);
+            return reader.read();
         }
 
     }
